@@ -119,7 +119,19 @@ public class LiveCellExecute : MonoBehaviour
 
     private void OnEnable()
     {
-        
+        AssignMonthUnitList_DayList();
+        AssignMonthUnitList_MonthPosit();
+        AssignWeekUnitList_DayList();
+        AssignWeekUnitList_WeekPosit();
+        AssignAllFestivalBoolAndString();
+        AssignCellFestivalPosit();
+        AssignCellGanZhiShengxiaoYearPosit();
+        AssignCellNongLiPosit();
+        AssignCellLuckList();
+        AssignLuckSize();
+        AssignCellGanZhiPosit_Day();
+        AssignCellGanZhiPosit_Month();
+        DestroyAllTrigger();
     }
 
 

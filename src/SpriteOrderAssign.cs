@@ -33,11 +33,11 @@ public class SpriteOrderAssign : MonoBehaviour {
     public Sprite[] Luck_Sprite_List_Tripple;
     public Sprite[] Luck_Sprite_List_Four;
     
-	/// <summary>
-	/// The filling routines are not called from here.
-	/// </summary>
 	void OnEnable () 
     {
+        Assign_MasterDrawer_Sprites();
+        Assign_MasterQuard_Sprites();
+        Assign_MasterLuck_Sprites();
 	}
 
     int GetSpriteNameOrder(Sprite theSprite)
