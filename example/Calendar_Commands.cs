@@ -187,10 +187,7 @@ public partial class Calendar_Scene
 			? "long " + Names(q.mySPR_NongLi_Long_Day_Left, q.mySPR_NongLi_Long_Day_Right)
 			: Names(q.mySPR_NongLi_Standard_Month, q.mySPR_NongLi_Standard_Day_Left, q.mySPR_NongLi_Standard_Day_Right);
 		s.AppendLine("lunar   " + _lunar + "  festival " + Name(q.mySpriteRenderer_Fetival));
-		if (q.myObject_Clock.activeSelf)
-		{
-			s.AppendLine("clock   " + myDay_Clock.Day_Clock_Text.text);
-		}
+		s.AppendLine("clock   " + myDay_Clock.Day_Clock_Text.text + (q.myObject_Clock.activeSelf ? "" : " (hidden)"));
 		if (q.myObject_Day_Count.activeSelf)
 		{
 			s.AppendLine("count   " + Names(q.mySpriteRenderer_DayCount_Left, q.mySpriteRenderer_DayCount_Right));

@@ -47,6 +47,8 @@ public class Day_Select_Forward : MonoBehaviour
 		AllStatusControl.CalendarPosit_Day++;
 		DateInfoUnit dateInfoUnit = this.myAllStatusControl.DateInfoUnit_List[this.myAllStatusControl.CalendarPosit_Select];
 		this.myAllStatusControl.myMaster_Quard.Set_Quard_Top(this.myAllStatusControl.myMaster_Quard.Quard_Elements_Front, dateInfoUnit);
+		// Set again so the jump buttons, Today among them, follow the new day.
+		this.myAllStatusControl.CalendarPosit_Select = this.myAllStatusControl.CalendarPosit_Select;
 		Master_Drawer.Drawer_Line_Top.Loop_Clock_Day_Note_Change(day);
 		Master_Drawer.Drawer_Line_Mid.Loop_Clock_Day_Note_Change(day);
 		Master_Drawer.Drawer_Line_Bottom.Loop_Clock_Day_Note_Change(day);

@@ -21,6 +21,9 @@ public class JumpTest : MonoBehaviour {
 			return;
 		}
 		myAllStatusControl.Operation_In_Progress = true;
+
+		myAllStatusControl.myMaster_Transition.Int_Button_Type = 0;
+		myAllStatusControl.myMaster_Transition.Transform_Button = gameObject.transform;
 		
 		//duplicate current Calendar Posit_Week, DrawCell_Select posit to operate 
 		temp_WeekPosit = myAllStatusControl.DateInfoUnit_List[myAllStatusControl.CalendarPosit_Select].WeekInYearPosit;
@@ -34,25 +37,26 @@ public class JumpTest : MonoBehaviour {
 
 		
 		//Decide how to operate UI Week
-		//mid: No Extra Control
+		//shown: its cell on its line is selected
+		Drawer_Cell tempCell = null;
 		
+		if(target_WeekPosit == Master_Drawer.WeekPosit_Top){
+			tempCell = Master_Drawer.Drawer_Line_Top.myDrawer_Cell_List[target_CellPosit];
+		}else if(target_WeekPosit == Master_Drawer.WeekPosit_Mid){
+			tempCell = Master_Drawer.Drawer_Line_Mid.myDrawer_Cell_List[target_CellPosit];
+		}else if(target_WeekPosit == Master_Drawer.WeekPosit_Bottom){
+			tempCell = Master_Drawer.Drawer_Line_Bottom.myDrawer_Cell_List[target_CellPosit];
+		}
 		
-		if(temp_WeekPosit == Master_Drawer.WeekPosit_Mid){
-
+		if(tempCell != null){
+			myAllStatusControl.myMaster_Transition.Set_Transtion_Hit(tempCell.myDateInfoUnit);
+			AllStatusControl.DrawCell_Select.DrawCell_Change(tempCell);
+			
+		}else{
+			//off screen: the lines are refilled around the target, which selects it
+			AllStatusControl.DrawCell_Select.myDrawer_Line.Assign_DrawerCell_Dib_Top_Status(temp_CellPosit, false);
 			myAllStatusControl.myMaster_Transition.Set_Transtion_Hit(myAllStatusControl.DateInfoUnit_List[target_UnitPosit]);
 			myAllStatusControl.CalendarPosit_Select = target_UnitPosit;
-			
-		}else if(temp_WeekPosit == Master_Drawer.WeekPosit_Top){
-			Drawer_Cell tempCell = Master_Drawer.Drawer_Line_Bottom.myDrawer_Cell_List[target_CellPosit];
-			myAllStatusControl.myMaster_Transition.Set_Transtion_Hit(tempCell.myDateInfoUnit);
-			AllStatusControl.DrawCell_Select.DrawCell_Change(tempCell);
-			
-			
-		}else if(temp_WeekPosit == Master_Drawer.WeekPosit_Bottom){
-			Drawer_Cell tempCell = Master_Drawer.Drawer_Line_Top.myDrawer_Cell_List[target_CellPosit];
-			myAllStatusControl.myMaster_Transition.Set_Transtion_Hit(tempCell.myDateInfoUnit);
-			AllStatusControl.DrawCell_Select.DrawCell_Change(tempCell);
-
 		}
 		
 	}

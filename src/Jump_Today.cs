@@ -133,12 +133,9 @@ public class Jump_Today : MonoBehaviour
         //jump three or more weeks away
         if (_tripplePosit >= 3)
         {
-            // Three or more weeks away is off screen; tripple_Ease_Int tells the transition which
-            // line the selection starts on: 0 middle, -1 top, 1 bottom.
+            // Three or more weeks away is off screen; the transition refills all three lines.
             if (temp_WeekPosit == Master_Drawer.WeekPosit_Mid)
             {
-                myAllStatusControl.myMaster_Transition.tripple_Ease_Int = 0;
-
                 myAllStatusControl.myMaster_Transition.Set_Transtion_Hit(myAllStatusControl.DateInfoUnit_List[AllStatusControl.CalendarPosit_Day]);
                 // The selection is set directly because no visible cell holds today.
                 myAllStatusControl.CalendarPosit_Select = AllStatusControl.CalendarPosit_Day;
@@ -148,8 +145,6 @@ public class Jump_Today : MonoBehaviour
 
             if (temp_WeekPosit == Master_Drawer.WeekPosit_Top)
             {
-                myAllStatusControl.myMaster_Transition.tripple_Ease_Int = -1;
-
                 myAllStatusControl.myMaster_Transition.Set_Transtion_Hit(myAllStatusControl.DateInfoUnit_List[AllStatusControl.CalendarPosit_Day]);
                 myAllStatusControl.CalendarPosit_Select = AllStatusControl.CalendarPosit_Day;
 
@@ -158,8 +153,6 @@ public class Jump_Today : MonoBehaviour
 
             if (temp_WeekPosit == Master_Drawer.WeekPosit_Bottom)
             {
-                myAllStatusControl.myMaster_Transition.tripple_Ease_Int = 1;
-
                 myAllStatusControl.myMaster_Transition.Set_Transtion_Hit(myAllStatusControl.DateInfoUnit_List[AllStatusControl.CalendarPosit_Day]);
                 myAllStatusControl.CalendarPosit_Select = AllStatusControl.CalendarPosit_Day;
 
@@ -169,11 +162,13 @@ public class Jump_Today : MonoBehaviour
 
 
         // Two weeks from the middle line is off screen, so it is handled like a far jump but
-        // without setting tripple_Ease_Int.
+        // without setting tripple_Ease_Int. Next to the year's ends only the far line is refilled,
+        // so the old selection is cleared here.
         if (_tripplePosit == 2)
         {
             if(temp_WeekPosit == Master_Drawer.WeekPosit_Mid)
             {
+                Master_Drawer.Drawer_Line_Mid.Assign_DrawerCell_Dib_Top_Status(temp_CellPosit, false);
                 myAllStatusControl.myMaster_Transition.Set_Transtion_Hit(myAllStatusControl.DateInfoUnit_List[AllStatusControl.CalendarPosit_Day]);
                 myAllStatusControl.CalendarPosit_Select = AllStatusControl.CalendarPosit_Day;
 

@@ -29,9 +29,8 @@ public class Master_Transition : MonoBehaviour
 	/// </summary>
 	int week_Ease_Int;
 	/// <summary>
-	/// Added to the week position shift for jumps of three or more; set to 1 when the target is
-	/// week 0 and -1 when it is week 52. It is never reset here, so it keeps its last value for
-	/// later jumps.
+	/// Added to the week position shift for jumps of three or more, so that the positions end as
+	/// the weeks Assign_Week_Posit_To_Change_N fills the rows with.
 	/// </summary>
 	[HideInInspector] public int tripple_Ease_Int;
 
@@ -253,7 +252,7 @@ public class Master_Transition : MonoBehaviour
 		//-2
 		if(theine_Int_Week_Posit_To_Change == -2)
 		{
-			if(targetWeekPosit == Master_Drawer.WeekPosit_Bottom)
+			if(targetWeekPosit == Master_Drawer.WeekPosit_Bottom || Master_Drawer.WeekPosit_Top == 1)
 			{
 				//from |a{body}|(targetposit at new a)(old:b) to |c{body}|a, all changes to bottom
 
@@ -275,7 +274,7 @@ public class Master_Transition : MonoBehaviour
 		//2
 		if(theine_Int_Week_Posit_To_Change == 2)
 		{
-			if(targetWeekPosit == Master_Drawer.WeekPosit_Top)
+			if(targetWeekPosit == Master_Drawer.WeekPosit_Top || Master_Drawer.WeekPosit_Bottom == 51)
 			{
 				//from |a{body}|b, somewhere after flipped to |z{body}|a
 
@@ -372,16 +371,8 @@ public class Master_Transition : MonoBehaviour
 		Set_Set_Driver_Dline_Offset_Zero();
 		//edge, to see wehter positif or negative
 		List<int>weekPosit_List = myAllStatusControl.WeekPosit_List(theUnit);
-		//if nessessaray. to see wether ++++ or ----
-		if(theUnit.WeekInYearPosit == 0)
-		{
-			//to add one for tripple_Int
-			tripple_Ease_Int = 1;
-		}
-		if(theUnit.WeekInYearPosit == 52)
-		{
-			tripple_Ease_Int = -1;
-		}
+		//whatever row the jump started from, the rows end on weekPosit_List
+		tripple_Ease_Int = weekPosit_List[0] - Master_Drawer.WeekPosit_Top - Int_Week_Posit_To_Change;
 		// WeekPosit_List is expected to return at least three week positions, for the top, mid and
 		// bottom rows.
 		Set_Driver_Dline_Manto_Tripple(true, weekPosit_List[0], weekPosit_List[1], weekPosit_List[2]);

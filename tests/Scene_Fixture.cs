@@ -53,6 +53,11 @@ public abstract class Scene_Fixture
 		return int.Parse(w[1].Substring(8) + w[2].Substring(8));
 	}
 
+	protected int Colliders_Off()
+	{
+		return myScene.myDrawer_Lines.SelectMany(l => l.myDrawer_Cell_List).Count(c => !c.GetComponent<BoxCollider>().enabled);
+	}
+
 	protected static int Selected_Count(string theScreen)
 	{
 		return theScreen.Split('[').Length - 1;
