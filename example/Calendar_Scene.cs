@@ -72,25 +72,15 @@ public partial class Calendar_Scene
 	}
 
 	/// <summary>
-	/// Sprites named prefix_01, prefix_02 ..., given in reverse order: SpriteOrderAssign puts them
-	/// in place by the two digits that end their names.
+	/// Sprites named prefix_01, prefix_02 ... (with the label before the digits, where given),
+	/// in reverse order: SpriteOrderAssign puts them in place by the two digits that end their names.
 	/// </summary>
-	static Sprite[] Numbered(string prefix, int count)
+	static Sprite[] Numbered(string prefix, int count, string[] labels = null)
 	{
 		Sprite[] list = new Sprite[count];
 		for (int i = 0; i < count; i++)
 		{
-			list[count - 1 - i] = new Sprite(prefix + "_" + (i + 1).ToString("00"));
-		}
-		return list;
-	}
-
-	static Sprite[] Numbered(string prefix, string[] labels)
-	{
-		Sprite[] list = new Sprite[labels.Length];
-		for (int i = 0; i < labels.Length; i++)
-		{
-			list[labels.Length - 1 - i] = new Sprite(prefix + "_" + labels[i] + "_" + (i + 1).ToString("00"));
+			list[count - 1 - i] = new Sprite(prefix + "_" + (labels == null ? "" : labels[i] + "_") + (i + 1).ToString("00"));
 		}
 		return list;
 	}
@@ -496,11 +486,11 @@ public partial class Calendar_Scene
 		s.Quard_SpriteList_BigNum = Numbered("BigNum", 31);
 		s.Quard_SpriteList_DayCountNum = Numbered("DayCountNum", 30);
 		s.Quard_SpriteList_FestivalText = Numbered("FestivalText", 50);
-		s.Quard_SpriteList_MonthText = Numbered("MonthText", Month_Names);
+		s.Quard_SpriteList_MonthText = Numbered("MonthText", 12, Month_Names);
 		s.Quard_SpriteList_ChineseNum = Numbered("ChineseNum", 10);
-		s.Quard_SpriteList_GanText = Numbered("Gan", Gan_Names);
-		s.Quard_SpriteList_ZhiText = Numbered("Zhi", Zhi_Names);
-		s.Quard_SpriteList_WeekText = Numbered("WeekText", Week_Names);
+		s.Quard_SpriteList_GanText = Numbered("Gan", 10, Gan_Names);
+		s.Quard_SpriteList_ZhiText = Numbered("Zhi", 12, Zhi_Names);
+		s.Quard_SpriteList_WeekText = Numbered("WeekText", 7, Week_Names);
 
 		s.myMaster_Luck = myMaster_Luck;
 		s.Luck_Sprite_List_Double = Numbered("Double", 93);

@@ -96,7 +96,8 @@ public class Day_Clock : MonoBehaviour
 
 	private void Try_Change_Current_Acitve_Drawer()
 	{
-		// Today moves only where the app's rule gives a new index, so it stays on 1 Jan or 31 Dec out of 2016.
+		// Today moves only where the app's rule gives a new index: out of 2016 it stays on 1 Jan or
+		// 31 Dec.
 		if (this.Clock_Int_Hour == 0 && this.myDay_Select_Forward.myAllStatusControl.Get_Today_Unit_Posit() != AllStatusControl.CalendarPosit_Day)
 		{
 			this.Day_Select_Forward_Ready();

@@ -23,9 +23,9 @@ public class Master_Transition : MonoBehaviour
 	bool Bool_BoardChange;
 
 	/// <summary>
-	/// Set only for a two-week jump that lands on a row edge: 1 when the -2 case targets the bottom
-	/// row, -1 when the 2 case targets the top row, otherwise 0. It is added to the offset and to
-	/// the week position shift.
+	/// Set only for a two-week jump that lands on a row edge or next to the year's ends: 1 when the
+	/// -2 case targets the bottom row, -1 when the 2 case targets the top row, otherwise 0. It is
+	/// added to the offset and to the week position shift.
 	/// </summary>
 	int week_Ease_Int;
 	/// <summary>
