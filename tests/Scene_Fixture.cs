@@ -10,7 +10,7 @@ using Xunit;
 /// Starts the example's scene with Application.persistentDataPath in a new temporary folder, and
 /// reads lines of its screen.
 /// </summary>
-public abstract class Scene_Fixture
+public abstract class Scene_Fixture : IDisposable
 {
 	protected readonly string myDataPath = Path.Combine(Path.GetTempPath(), "calendar-tests-" + Guid.NewGuid().ToString("N"));
 	protected Calendar_Scene myScene;
@@ -22,6 +22,14 @@ public abstract class Scene_Fixture
 		myScene = Calendar_Scene.Build();
 		myScene.Load();
 		return myScene;
+	}
+
+	public void Dispose()
+	{
+		if (Directory.Exists(myDataPath))
+		{
+			Directory.Delete(myDataPath, true);
+		}
 	}
 
 	protected string Run(params string[] theCommands)

@@ -263,7 +263,7 @@ namespace UnityEngine
 
 	public static class Application
 	{
-		private static string dataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Calendar2016");
+		private static string dataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "Calendar2016");
 
 		/// <summary>
 		/// The folder for the app's files; the host may point it elsewhere.
