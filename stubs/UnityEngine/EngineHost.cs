@@ -2,7 +2,6 @@
 // host (example/) builds the objects, calls Load once, then Frame for each frame, and tells it
 // where the pointer is and which keys are pressed.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
