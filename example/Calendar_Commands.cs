@@ -28,7 +28,9 @@ public partial class Calendar_Scene
 		{
 			case "tap":
 				string[] _rows = { "top", "mid", "bottom" };
-				Tap(Rows_By_Position()[Array.IndexOf(_rows, a[0])].myDrawer_Cell_List[int.Parse(a[1])].gameObject);
+				Drawer_Line _line = Rows_By_Position()[Array.IndexOf(_rows, a[0])];
+				GameObject _cover = _line.myCoverObject_List[int.Parse(a[1])];
+				Tap(_cover.activeSelf ? _cover : _line.myDrawer_Cell_List[int.Parse(a[1])].gameObject);
 				break;
 			case "week":
 				Tap((a[0] == "up" ? myJumpWeek_Up : myJumpWeek_Down).gameObject);

@@ -214,6 +214,7 @@ public partial class Calendar_Scene
 				_line.myCellSpriteRendererList_Top[c] = Make<SpriteRenderer>("Number" + _name);
 				_line.myCellSpriteRendererList_Bottom[c] = Make<SpriteRenderer>("Bottom" + _name);
 				_line.myCoverObject_List[c] = new GameObject("Cover" + _name);
+				_line.myCoverObject_List[c].AddComponent<BoxCollider>();
 				_line.myCoverObject_List[c].SetActive(false);
 				_liveCells.Add(_cell.gameObject);
 			}

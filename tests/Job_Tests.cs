@@ -82,6 +82,9 @@ public class Job_Tests : Scene_Fixture
 		Assert.Equal("good    Double_01 Four_03 Double_55 Double_28 Double_27 Four_01", Line(s, "good"));
 		Assert.Equal("bad     Double_05 Double_07 Double_29 Double_30 Double_13", Line(s, "bad"));
 		Assert.Equal("note    \"\" (grey)", Line(s, "note"));
+		s = Run("jump -345");
+		Assert.Equal(s, Run("tap top 0"));
+		Assert.StartsWith("row     WeekNum_0 WeekNum_1 | (covered)", Rows(s)[0]);
 	}
 
 	[Fact]
