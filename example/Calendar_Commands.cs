@@ -29,8 +29,9 @@ public partial class Calendar_Scene
 			case "tap":
 				string[] _rows = { "top", "mid", "bottom" };
 				Drawer_Line _line = Rows_By_Position()[Array.IndexOf(_rows, a[0])];
-				GameObject _cover = _line.myCoverObject_List[int.Parse(a[1])];
-				Tap(_cover.activeSelf ? _cover : _line.myDrawer_Cell_List[int.Parse(a[1])].gameObject);
+				int _column = int.Parse(a[1]);
+				GameObject _cover = _line.myCoverObject_List[_column];
+				Tap(_cover.activeSelf ? _cover : _line.myDrawer_Cell_List[_column].gameObject);
 				break;
 			case "week":
 				Tap((a[0] == "up" ? myJumpWeek_Up : myJumpWeek_Down).gameObject);
