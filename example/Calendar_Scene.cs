@@ -285,7 +285,7 @@ public partial class Calendar_Scene
 	{
 		Master_Luck m = Make<Master_Luck>("Master_Luck");
 		m.myAllStatusControl = myAllStatusControl;
-		m.Luck_Sprite_List_All = new Sprite[601];
+		m.Luck_Sprite_List_All = new Sprite[109];
 		m.space_Width = 0.2f;
 		m.minion_Width = 0.5f;
 		m.MaxRowLength = 6f;

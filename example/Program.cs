@@ -18,5 +18,10 @@ public static class Program
 			Console.WriteLine("> " + _line);
 			Console.Write(_scene.Run(_line));
 		}
+		// Input that ends without Escape closes the app as a phone does: it leaves the screen first.
+		if (!EngineHost.QuitRequested)
+		{
+			EngineHost.Pause(true);
+		}
 	}
 }

@@ -746,11 +746,7 @@ public class LuckList_Bad : MonoBehaviour {
     public static int[] Y10_18 = { 40, 8, 49, 55, 66, 22, 12, 32 };
     public static int[] Y10_19 = { 97, 73, 23, 24, 26, 25, 64, 87, 49 };
     public static int[] Y10_20 = { 50, 4, 12, 49, 36, 37, 23 };
-    /// <summary>
-    /// This day has the largest single value in the table, 600. Code that maps codes through a
-    /// fixed-size table must cover at least this value, or the lookup will go out of range.
-    /// </summary>
-    public static int[] Y10_21 = { 6, 44, 31, 14, 600, 105, 103 };
+    public static int[] Y10_21 = { 6, 44, 31, 14, 60 };
     public static int[] Y10_22 = { 4, 40 };
     public static int[] Y10_23 = { 40, 16, 0, 6, 26 };
     public static int[] Y10_24 = { 40, 24, 12, 102 };
@@ -795,11 +791,7 @@ public class LuckList_Bad : MonoBehaviour {
     public static int[] Y12_02 = { 9, 74, 23, 24 };
     public static int[] Y12_03 = { 4, 40, 6, 14, 5 };
     public static int[] Y12_04 = { 15, 22, 24, 62, 26 };
-    /// <summary>
-    /// This array also has repeated codes: 6, 22 and 72 each occur twice. The length of 9 counts
-    /// every copy.
-    /// </summary>
-    public static int[] Y12_05 = { 5, 6, 22, 72, 265, 6, 22, 72, 26 };
+    public static int[] Y12_05 = { 5, 6, 22, 72, 26 };
     public static int[] Y12_06 = { 32, 12, 26, 60, 62 };
     public static int[] Y12_07 = { 5, 6, 4, 30, 32, 12 };
     public static int[] Y12_08 = { 31, 6, 42, 23, 24 };

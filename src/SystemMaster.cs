@@ -51,6 +51,16 @@ public class SystemMaster : MonoBehaviour
 		}
 	}
 
+	void OnApplicationPause(bool thePause)
+	{
+		//the app may be closed from the background, so changed notes are made persistent here too
+		if(thePause && Bool_Data_Changed)
+		{
+			Save_Data();
+			Bool_Data_Changed = false;
+		}
+	}
+
 	#endregion
 	//**********************************************************************//
 	#region CheckQuit
@@ -130,7 +140,7 @@ public class SystemMaster : MonoBehaviour
 		//read it back
 		Calendar_Data persist_C_Data = new Calendar_Data ();
 		// A truncated file throws EndOfStreamException, which is an IOException. In that case the
-		// load is dropped completely and no notes are applied.
+		// notes read whole before the damage are still applied.
 		try
 		{
 			using (BinaryReader reader = new BinaryReader (file))
@@ -146,14 +156,13 @@ public class SystemMaster : MonoBehaviour
 		catch (IOException)
 		{
 			file.Close ();
-			return;
 		}
 		
 		//close the streaming
 		file.Close ();
 
 		//awk
-		for (int i = 0; i<persist_C_Data.Note_Exist_Posit_List.Count; i++) 
+		for (int i = 0; i<persist_C_Data.Note_Exist_String_List.Count; i++) 
 		{
 			int currentDayInYearPosit= persist_C_Data.Note_Exist_Posit_List[i];
 			// Day positions outside the current list are skipped, so stale entries do not throw.

@@ -416,7 +416,7 @@ public class YiJiListExecute : MonoBehaviour {
     public static string[] Y10_18 = new string[] { "嫁娶、裁衣、冠笄、合帐、祭祀、出行、安床、移徙、塞穴、入殓、破土、移柩、安葬", "开市、出行、栽种、置产、词讼、安门、掘井、开光" };
     public static string[] Y10_19 = new string[] { "祭祀、造车器、出行、修造、上梁、造屋、安门、安床、造畜椆栖、教牛马", "出货财、开仓、动土、破土、安葬、行丧、伐木、开渠、栽种" };
     public static string[] Y10_20 = new string[] { "祭祀、开光、出行、解除、伐木、作梁、出火、拆卸、入宅、移徙、安床、修造、造畜椆栖、扫舍", "造庙、嫁娶、掘井、栽种、造桥、作灶、动土" };
-    public static string[] Y10_21 = new string[] { "纳采、订盟、开市、交易、立券、会亲友、纳畜、牧养、问名、移徙、解除、作厕、入学、起基、安床", "入宅、上梁、斋醮、出火、谢土祭祀、平治道涂、余事勿取" };
+    public static string[] Y10_21 = new string[] { "纳采、订盟、开市、交易、立券、会亲友、纳畜、牧养、问名、移徙、解除、作厕、入学、起基、安床", "入宅、上梁、斋醮、出火、谢土" };
     public static string[] Y10_22 = new string[] { "祭祀、平治道涂、余事勿取", "嫁娶、开市" };
     public static string[] Y10_23 = new string[] { "捕捉、畋猎、余事勿取", "开市、交易、祭祀、入宅、安葬" };
     public static string[] Y10_24 = new string[] { "嫁娶、纳采、订盟、祭祀、祈福、求嗣、斋醮、开光、安香、出火、造庙、移徙、出行、入宅、造庙", "开市、破土、掘井、合寿木" };
@@ -467,7 +467,7 @@ public class YiJiListExecute : MonoBehaviour {
     public static string[] Y12_02 = new string[] { "嫁娶、纳采、订盟、祭祀、冠笄、裁衣、伐木、作梁、架马、定磉、开柱眼、作灶、移徙、安床、畋猎", "造屋、造船、动土、破土" };
     public static string[] Y12_03 = new string[] { "纳采、订盟、祭祀、祈福、求嗣、斋醮、开光、会亲友、解除、入学、纳财、交易、立券、经络、起基", "嫁娶、开市、入宅、出火、移徙" };
     public static string[] Y12_04 = new string[] { "捕捉、畋猎、会亲友、解除、入殓、除服、成服、移柩、余事勿取", "安床、安门、破土、修坟、安葬" };
-    public static string[] Y12_05 = new string[] { "祭祀、祈福、求嗣、斋醮、沐浴、冠笄、出行、理发、拆卸、解除、起基、动土、定磉、安碓硙、开池", "移徙、入宅、安门、作梁、安葬移徙、入宅、安门、作梁、安葬" };
+    public static string[] Y12_05 = new string[] { "祭祀、祈福、求嗣、斋醮、沐浴、冠笄、出行、理发、拆卸、解除、起基、动土、定磉、安碓硙、开池", "移徙、入宅、安门、作梁、安葬" };
     public static string[] Y12_06 = new string[] { "嫁娶、冠笄、安床、纳采、会亲友、塞穴、捕捉、置产、造畜椆栖", "开光、掘井、安葬、谢土、修坟" };
     public static string[] Y12_07 = new string[] { "沐浴、冠笄、补垣、塞穴、合帐、裁衣、修造、作梁、开柱眼、安碓硙、筑堤、作厕、断蚁", "移徙、入宅、嫁娶、祈福、开光、掘井" };
     public static string[] Y12_08 = new string[] { "交易、进人口、祭祀、沐浴、捕捉、入殓、除服、成服、安葬、谢土、启攒、修坟", "斋醮、入宅、修造、动土、破土" };

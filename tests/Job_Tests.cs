@@ -53,6 +53,7 @@ public class Job_Tests : Scene_Fixture
 		Assert.Equal(new[] { 8, 6, 4, 0 }, new[] { days[0].myGanPosit_Day, days[0].myZhiPosit_Day, days[0].myGanPosit_Month, days[0].myZhiPosit_Month });
 		Assert.Equal(new[] { 0, 1, 2, 3, 103 }, days[360].myGoodPositList);
 		Assert.Equal(new[] { 2, 2, 2, 2, 4 }, days[360].myGoodSizeList.ToArray());
+		Assert.Equal(new[] { new[] { 6, 44, 31, 14, 60 }, new[] { 5, 6, 22, 72, 26 } }, new[] { days[294].myBadPositList, days[339].myBadPositList });
 		Assert.Equal(new[] { 364, 365 }, new[] { myScene.myAllStatusControl.WeekInfoUnit_List[52].myWeekDateInfoUnitList[5].DayInYearPosit, myScene.myAllStatusControl.WeekInfoUnit_List[52].myWeekDateInfoUnitList[6].DayInYearPosit });
 		Assert.Equal(31, myScene.myAllStatusControl.MonthInfoUnit_List[11].myMonthDateInfoUnitList.Count);
 	}
@@ -173,6 +174,10 @@ public class Job_Tests : Scene_Fixture
 		s = Start().Screen();
 		Assert.Equal("note    \"\"", Line(s, "note"));
 		Assert.DoesNotContain("Note", Rows(s)[2]);
+
+		Run("note kept");
+		EngineHost.Pause(true);
+		Assert.Equal("note    \"kept\"", Line(Start().Screen(), "note"));
 	}
 
 	[Fact]

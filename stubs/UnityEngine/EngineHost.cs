@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine): the part of the engine that runs the scripts. The
 // host (example/) builds the objects, calls Load once, then Frame for each frame, and tells it
-// where the pointer is and which keys are pressed.
+// where the pointer is, which keys are pressed and when the app leaves the screen.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -109,6 +109,17 @@ namespace UnityEngine
 			keysDown.Clear();
 		}
 
+		/// <summary>
+		/// The app leaves the screen (true) or comes back to it (false): OnApplicationPause.
+		/// </summary>
+		public static void Pause(bool thePause)
+		{
+			foreach (MonoBehaviour behaviour in ActiveBehaviours())
+			{
+				Send(behaviour, "OnApplicationPause", thePause);
+			}
+		}
+
 		internal static void Enable(GameObject gameObject)
 		{
 			foreach (MonoBehaviour behaviour in Behaviours(gameObject))
@@ -197,18 +208,18 @@ namespace UnityEngine
 		/// Calls the message by name, private or not, as Unity does; an exception is logged and the
 		/// frame goes on.
 		/// </summary>
-		private static void Send(MonoBehaviour behaviour, string message)
+		private static void Send(MonoBehaviour behaviour, string message, params object[] arguments)
 		{
 			for (Type type = behaviour.GetType(); type != null && type != typeof(MonoBehaviour); type = type.BaseType)
 			{
-				MethodInfo method = type.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+				MethodInfo method = type.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.GetTypeArray(arguments), null);
 				if (method == null)
 				{
 					continue;
 				}
 				try
 				{
-					method.Invoke(behaviour, null);
+					method.Invoke(behaviour, arguments);
 				}
 				catch (TargetInvocationException e)
 				{
