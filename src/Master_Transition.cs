@@ -166,13 +166,11 @@ public class Master_Transition : MonoBehaviour
 	public void Figure_Drawer_Line_Change_Hit(DateInfoUnit theUnit)
 	{
 		week_Ease_Int = 0;
-		// The names are swapped: tempWeekPosit holds the target week and targetWeekPosit holds the
-		// current week. The cases below are written against that.
-		int tempWeekPosit = myTarget_DateUnit.WeekInYearPosit;
-		int targetWeekPosit = myTemp_DateUnit.WeekInYearPosit;
+		int targetWeekPosit = myTarget_DateUnit.WeekInYearPosit;
+		int tempWeekPosit = myTemp_DateUnit.WeekInYearPosit;
 
 		//from -3 to 3, increased
-		Int_Week_Posit_To_Change = tempWeekPosit - targetWeekPosit;
+		Int_Week_Posit_To_Change = targetWeekPosit - tempWeekPosit;
 
 
 		//nothing changes
@@ -183,16 +181,15 @@ public class Master_Transition : MonoBehaviour
 
 		//absolue
 		int abs_Int_Week_Posit_To_Change = Mathf.Abs(Int_Week_Posit_To_Change);
-		int theine_Int_Week_Posit_To_Change = Int_Week_Posit_To_Change;
 
 		// Cleared on the early returns below, so the row drivers stay idle and
 		// Finish_Drawer_Line_Change changes nothing.
 		Bool_BoardChange = true;
 
 		//-1
-		if(theine_Int_Week_Posit_To_Change== -1)
+		if(Int_Week_Posit_To_Change == -1)
 		{
-			if(tempWeekPosit == Master_Drawer.WeekPosit_Top)
+			if(targetWeekPosit == Master_Drawer.WeekPosit_Top)
 			{
 				// Week 0 is the first week row, so nothing can be scrolled in above it. Week 52
 				// plays the same role at the bottom.
@@ -209,7 +206,7 @@ public class Master_Transition : MonoBehaviour
 
 			// A one-week move onto the mid row is shown by the offset alone, so the rows are not
 			// reordered.
-			if(tempWeekPosit == Master_Drawer.WeekPosit_Mid)
+			if(targetWeekPosit == Master_Drawer.WeekPosit_Mid)
 			{
 				//when tapped on the mid one, -1 will be nothing, only change mid to nothing(because up and down in the mid are still avaliable in the offset concept)
 				Bool_BoardChange = false;
@@ -218,9 +215,9 @@ public class Master_Transition : MonoBehaviour
 		}
 
 		//1
-		if(theine_Int_Week_Posit_To_Change == 1)
+		if(Int_Week_Posit_To_Change == 1)
 		{
-			if(tempWeekPosit == Master_Drawer.WeekPosit_Bottom)
+			if(targetWeekPosit == Master_Drawer.WeekPosit_Bottom)
 			{
 				if(Master_Drawer.WeekPosit_Bottom == 52)
 				{
@@ -233,7 +230,7 @@ public class Master_Transition : MonoBehaviour
 				Assign_Week_Posit_To_Change_1();
 			}
 			
-			if(tempWeekPosit == Master_Drawer.WeekPosit_Mid)
+			if(targetWeekPosit == Master_Drawer.WeekPosit_Mid)
 			{
 				//when tapped on the mid one, 1 will be nothing, only change mid to nothing(because up and down in the mid are still avaliable in the offset concept)
 				Bool_BoardChange = false;
@@ -250,9 +247,9 @@ public class Master_Transition : MonoBehaviour
 		}
 
 		//-2
-		if(theine_Int_Week_Posit_To_Change == -2)
+		if(Int_Week_Posit_To_Change == -2)
 		{
-			if(targetWeekPosit == Master_Drawer.WeekPosit_Bottom || Master_Drawer.WeekPosit_Top == 1)
+			if(tempWeekPosit == Master_Drawer.WeekPosit_Bottom || Master_Drawer.WeekPosit_Top == 1)
 			{
 				//from |a{body}|(targetposit at new a)(old:b) to |c{body}|a, all changes to bottom
 
@@ -272,9 +269,9 @@ public class Master_Transition : MonoBehaviour
 		}
 
 		//2
-		if(theine_Int_Week_Posit_To_Change == 2)
+		if(Int_Week_Posit_To_Change == 2)
 		{
-			if(targetWeekPosit == Master_Drawer.WeekPosit_Top || Master_Drawer.WeekPosit_Bottom == 51)
+			if(tempWeekPosit == Master_Drawer.WeekPosit_Top || Master_Drawer.WeekPosit_Bottom == 51)
 			{
 				//from |a{body}|b, somewhere after flipped to |z{body}|a
 
