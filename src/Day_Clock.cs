@@ -81,17 +81,17 @@ public class Day_Clock : MonoBehaviour
 	/// </summary>
 	private void Set_Day_Clock_Text()
 	{
-		string text = this.Clock_Int_Hour.ToString();
-		string text2 = this.Clock_Int_Minute.ToString();
-		if (text.Length == 1)
+		string hour_String = this.Clock_Int_Hour.ToString();
+		string minute_String = this.Clock_Int_Minute.ToString();
+		if (hour_String.Length == 1)
 		{
-			text = "0" + text;
+			hour_String = "0" + hour_String;
 		}
-		if (text2.Length == 1)
+		if (minute_String.Length == 1)
 		{
-			text2 = "0" + text2;
+			minute_String = "0" + minute_String;
 		}
-		this.Day_Clock_Text.text = text + ":" + text2;
+		this.Day_Clock_Text.text = hour_String + ":" + minute_String;
 	}
 
 	private void Try_Change_Current_Acitve_Drawer()

@@ -27,7 +27,7 @@ public class Master_Camera : MonoBehaviour
 			this.vec_Raw = this.Camera_Content.ViewportToWorldPoint(new Vector3(1f, 1f, this.Float_Dist));
 			if (this.vec_Raw.x > this.x_width && this.vec_Raw.y > this.y_height)
 			{
-				this.Camera_Content.fieldOfView = this.Float_FOV_base - 0.075f * (float)i;
+				this.Camera_Content.fieldOfView = this.Float_FOV_base - 0.075f * i;
 			}
 			if (this.vec_Raw.x <= this.x_width || this.vec_Raw.y <= this.y_height)
 			{

@@ -42,7 +42,7 @@ public class SpriteOrderAssign : MonoBehaviour {
 
     int GetSpriteNameOrder(Sprite theSprite)
     {
-        int array_order_num = 0; ;
+        int array_order_num = 0;
         string theFullName = theSprite.name;
         // Only the last two characters are read, so names must end in exactly two digits. A
         // shorter name throws on Substring and a non-digit suffix throws on int.Parse.
